@@ -1,0 +1,41 @@
+using com.prisavik.bop.request.Impl.invoice;
+using Newtonsoft.Json;
+using System;
+
+namespace com.prisavik.bop.request.Impl.tenant
+{
+    public class QueryOrganizationRequest : invoice.AbstractBopRequest
+    {
+        /// <summary>
+        /// Both flags are sent as empty strings when unset.
+        /// </summary>
+        public String  tenantFlag { get; set; } = String.Empty;
+
+        public String organizationFlag { get; set; }=String.Empty;
+
+        /// <summary>
+        /// 请求的方式，以及请求的url
+        /// </summary>
+        public override String apiName
+        {
+            get
+            {
+                return "prisavik.user.tenant.queryOrganization";
+            }
+        }
+
+        public override String getTaxNo()
+        {
+            return null;
+        }
+        public override String getMethodCode()
+        {
+            return null;
+        }
+        public override String ToString()
+        {
+
+            return JsonConvert.SerializeObject(this);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using Newtonsoft.Json;
+
+namespace com.prisavik.bop.response.entity
+{
+    /// <summary>
+    /// A plain public field, which both serializers still map.
+    /// </summary>
+    public class FlowSingleQueryResponse : BopBaseResponse
+    {
+        /// <summary>
+        /// The item tag repeats the list name to match the wrapper that the XML parser builds.
+        /// </summary>
+        [XmlArrayItem("flowSingleNodeList")]
+        public List<FlowSingleNode> flowSingleNodeList;
+
+        public override string ToString()
+        {
+            return JsonConvert.SerializeObject(this);
+        }
+    }
+}

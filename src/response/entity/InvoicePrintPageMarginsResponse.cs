@@ -1,0 +1,6 @@
+namespace com.prisavik.bop.response.entity
+{
+    public class InvoicePrintPageMarginsResponse : BopBaseResponse
+    {
+    }
+}

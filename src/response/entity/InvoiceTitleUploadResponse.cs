@@ -1,0 +1,20 @@
+using Newtonsoft.Json;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace com.prisavik.bop.response.entity
+{
+    /// <summary>
+    /// A single own list property, handled by the XML list path.
+    /// </summary>
+    public class InvoiceTitleUploadResponse : BopBaseResponse
+    {
+        [XmlArrayItem("invoiceTitleUploadList")]
+        public List<InvoiceTitleUpload> invoiceTitleUploadList { get; set; }
+
+        public override string ToString()
+        {
+            return JsonConvert.SerializeObject(this);
+        }
+    }
+}

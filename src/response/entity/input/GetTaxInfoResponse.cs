@@ -1,0 +1,33 @@
+using Newtonsoft.Json;
+
+namespace com.prisavik.bop.response.entity.input
+{
+    /*
+    * 获取企业信息返回数据
+    */
+    public class GetTaxInfoResponse : BopBaseResponse
+    {
+        /// <summary>
+        /// This shape is identical to InputGetTaxInfoResponse, so a change to one usually needs the
+        /// same change in the other.
+        /// </summary>
+        public string taxNo { get; set; }
+        public string taxNoHistory { get; set; }
+        public string companyName { get; set; }
+        public string reportingCycle { get; set; }
+        /// <summary>
+        /// periodYear and periodMonth are ints, so a missing value reads as 0 rather than null.
+        /// </summary>
+        public int periodYear { get; set; }
+        public int periodMonth { get; set; }
+        public string operationDateBegin { get; set; }
+        public string operationDateEnd { get; set; }
+        public string dateFrameBegin { get; set; }
+        public string dateFrameEnd { get; set; }
+
+        public override string ToString()
+        {
+            return JsonConvert.SerializeObject(this);
+        }
+    }
+}
