@@ -173,7 +173,7 @@ namespace com.prisavik.bop.client.impl {
         public String sendRequest(IBopRequest request, String session) {
             String jsonBody = JsonUtil.beanToString<IBopRequest>(request);
             LOG.Info("请求报文：" + jsonBody);
-            String requestUrl = appendSystemParamsToUrl(serverUrl, request.apiName, session, "asyn", null, ".");
+            String requestUrl = appendSystemParamsToUrl(serverUrl, request.apiName, session, "asyn", null, jsonBody);
             LOG.Info("请求地址：" + requestUrl);
             String rsp;
             try {

@@ -61,7 +61,7 @@ namespace com.prisavik.bop.request.impl
             d["password"] = BopUtils.getUuidPasswd(passwordMd5, userSalt);
             d["version"] = Constants.VERSION_NO;
             // The timestamp is taken each time the parameters are built.
-            d["timestamp"] = DateTimeUtil.currentTimeMillis(new DateTime()).ToString();
+            d["timestamp"] = DateTimeUtil.currentTimeMillis(DateTime.UtcNow).ToString();
             return d;
         }
     }

@@ -36,9 +36,9 @@ namespace com.prisavik.bop.response.parser.impl
                 // different request is rejected.
                 if (jObj.TryGetValue(METHOD, out methodToken) && methodToken.ToString().Equals(api))
                 {
-                    // A JSON null or a missing response both render as "null" here, so either
-                    // yields an empty instance of the result type.
-                    if ("null".Equals(jObj.GetValue(RESPONSE) + ""))
+                    // A JSON null or a missing response yields an empty instance of the result
+                    // type.
+                    if (jObj.GetValue(RESPONSE) == null || jObj.GetValue(RESPONSE).Type == JTokenType.Null)
                     {
                         // CreateInstance looks only in the executing assembly, so T must be
                         // declared there with a public parameterless constructor.

@@ -47,6 +47,11 @@ namespace com.prisavik.bop.response.parser.impl
                 requestIdNum = requestIdElement.InnerText;
                 if (api.Equals(methodName))
                 {
+                    // A pending async result gives null: not ready yet.
+                    if ("pending".Equals(root.SelectSingleNode(RESPONSE + "/content")?.InnerText))
+                    {
+                        return default(T);
+                    }
                     // No response element, or one with empty text, yields an empty instance of T.
                     if (root.GetElementsByTagName(RESPONSE).Count == 0
                         || "".Equals(root.GetElementsByTagName(RESPONSE)[0].InnerText)
@@ -178,11 +183,11 @@ namespace com.prisavik.bop.response.parser.impl
                 {
                     XmlNodeList nodesToMove = root.GetElementsByTagName(infos[i].Name);
                     XmlNode newParent = doc.CreateElement(infos[i].Name);
-                    // The live node list empties as nodes move, so iteration goes from the end.
-                    // Appending from last to first leaves the items in reverse order.
+                    // The live node list empties as nodes move, so iteration goes from the end;
+                    // prepending each one keeps the items in their order.
                     for (int j = nodesToMove.Count - 1; j > -1; j--)
                     {
-                        newParent.AppendChild(nodesToMove.Item(j));
+                        newParent.PrependChild(nodesToMove.Item(j));
                     }
                     root.AppendChild(newParent);
 
