@@ -10,15 +10,15 @@ namespace com.prisavik.bop.request.Impl.tenant
     public class InvoiceTerminalQueryRequest : invoice.AbstractBopRequest
     {
         /// <summary>
-        /// These are private fields, not properties.
+        /// 销方税号，getTaxNo 返回此值
         /// </summary>
-        private string sellerTaxNo;
+        public string sellerTaxNo { get; set; }
 
         //设备类型（必填）： SERVERSIDE - 服务端 DEVICE-设备端
-        private string deviceType;
+        public string deviceType { get; set; }
 
         //机器编号(非必填）
-        private string machineNo;
+        public string machineNo { get; set; }
 
         /// <summary>
         /// 请求的方式，以及请求的url
@@ -32,9 +32,6 @@ namespace com.prisavik.bop.request.Impl.tenant
             }
         }
 
-        /// <summary>
-        /// Returns the private field, which nothing in this class assigns.
-        /// </summary>
         public override String getTaxNo()
         {
             return this.sellerTaxNo;

@@ -13,12 +13,8 @@ namespace com.prisavik.bop.response.entity.other
         /// 响应明细列表
         /// </summary>
         [XmlArrayItem("nationalBlackResponseList")]
-        private List<NationalBlackResponse> nationalBlackResponseList;
+        public List<NationalBlackResponse> nationalBlackResponseList { get; set; }
 
-        /// <summary>
-        /// The list is a private field. With default settings Newtonsoft.Json neither fills nor
-        /// writes it, so it never appears in this JSON.
-        /// </summary>
         public override string ToString()
         {
             return JsonConvert.SerializeObject(this);

@@ -29,11 +29,10 @@ namespace com.prisavik.bop.request.Impl.invoice.impl
 		public string invoiceTotalPriceTax  { get; set; } = string.Empty;
 		public string remarks  { get; set; } = string.Empty;
         /// <summary>
-        /// The field is private, so the XmlArrayItem attribute here has no effect on XmlSerializer
-        /// or Json.NET output and the detail lines are not written by default.
+        /// 明细详情列表
         /// </summary>
         [XmlArrayItem("listFlowSingleInfo")]
-        private List<FlowSingleInfo> listFlowSingleInfo;
+        public List<FlowSingleInfo> listFlowSingleInfo { get; set; }
 
         #endregion
     }

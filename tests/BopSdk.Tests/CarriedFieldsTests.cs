@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+using com.prisavik.bop.request;
+using com.prisavik.bop.request.Impl.invoice.impl;
+using com.prisavik.bop.request.Impl.other;
+using com.prisavik.bop.request.Impl.tenant;
+using com.prisavik.bop.response.entity.other;
+
+using Xunit;
+
+using Constants = com.prisavik.bop.utils.Constants;
+
+namespace BopSdk.Tests {
+    /// <summary>
+    /// Request and response members that travel in the body. The stand-in answers with the posted
+    /// body, so reading the reply back shows what was sent.
+    /// </summary>
+    [Collection("stand-in")]
+    public class CarriedFieldsTests {
+
+        /// <summary>
+        /// A blacklist query whose body holds the entries that the reply is to carry back.
+        /// </summary>
+        private class BlackListReply : IBopRequest {
+            public String apiName => new NationalBlackListRequest().apiName;
+            public List<NationalBlackResponse> nationalBlackResponseList { get; set; }
+        }
+
+        private readonly StandIn standIn;
+        private readonly String token;
+
+        public CarriedFieldsTests(StandIn standIn) {
+            this.standIn = standIn;
+            token = standIn.login().access_token;
+        }
+
+        [Fact]
+        public void aTerminalQuerySendsItsTaxNoAndDeviceType() {
+            InvoiceTerminalQueryRequest request = new InvoiceTerminalQueryRequest { sellerTaxNo = "91310000000000000X", deviceType = "DEVICE" };
+
+            InvoiceTerminalQueryRequest sent = standIn.client(Constants.FORMAT_JSON).execute<InvoiceTerminalQueryRequest>(request, token);
+
+            Assert.Equal(("91310000000000000X", "DEVICE", "91310000000000000X"), (sent.sellerTaxNo, sent.deviceType, sent.getTaxNo()));
+        }
+
+        [Theory]
+        [InlineData(Constants.FORMAT_JSON)]
+        [InlineData(Constants.FORMAT_XML)]
+        public void blacklistEntriesReachTheCaller(String format) {
+            BlackListReply reply = new BlackListReply {
+                nationalBlackResponseList = new List<NationalBlackResponse> {
+                    new NationalBlackResponse { companyName = "甲公司", taxNo = "A1", year = 2026 },
+                    new NationalBlackResponse { companyName = "乙公司", taxNo = "B2", year = 2025 },
+                }
+            };
+
+            NationalBlackListResponse parsed = standIn.client(format).execute<NationalBlackListResponse>(reply, token);
+
+            Assert.Equal(new[] { ("甲公司", "A1", 2026), ("乙公司", "B2", 2025) },
+                    parsed.nationalBlackResponseList.Select(e => (e.companyName, e.taxNo, e.year)));
+        }
+
+        [Fact]
+        public void aFlowSheetImportPostsItsDetailLines() {
+            FlowSingleImportRequest request = new FlowSingleImportRequest {
+                sellerTaxNo = "91310000000000000X",
+                listFlowSingle = new List<FlowSingle> {
+                    new FlowSingle {
+                        flowSheetNo = "F1",
+                        listFlowSingleInfo = new List<FlowSingleInfo> {
+                            new FlowSingleInfo { lineNo = "1", goodsName = "纸张" },
+                            new FlowSingleInfo { lineNo = "2", goodsName = "墨盒" },
+                        }
+                    }
+                }
+            };
+
+            FlowSingleImportRequest sent = standIn.client(Constants.FORMAT_JSON).execute<FlowSingleImportRequest>(request, token);
+
+            Assert.Equal(new[] { "纸张", "墨盒" }, sent.listFlowSingle.Single().listFlowSingleInfo.Select(i => i.goodsName));
+        }
+    }
+}
