@@ -79,15 +79,16 @@ namespace BopServer {
             String body = await new StreamReader(context.Request.Body, Encoding.UTF8).ReadToEndAsync();
             Dictionary<String, String> query = context.Request.Query.ToDictionary(p => p.Key, p => p.Value.ToString());
             String method = get(query, "method");
-            String format = get(query, "format") ?? "json";
+            bool isLogin = LOGIN_METHOD.Equals(method);
+            // a login is always answered in JSON
+            String format = isLogin ? "json" : get(query, "format") ?? "json";
             String reply;
             try {
-                reply = LOGIN_METHOD.Equals(method) ? login(query) : call(query, body, method, format);
+                reply = isLogin ? login(query) : call(query, body, method, format);
             } catch (Refusal refusal) {
-                reply = answer(LOGIN_METHOD.Equals(method) ? "json" : format, method, newId(), "errorResponse",
-                        new JObject { ["code"] = refusal.code, ["message"] = refusal.Message });
+                reply = answer(format, method, newId(), "errorResponse", new JObject { ["code"] = refusal.code, ["message"] = refusal.Message });
             }
-            context.Response.ContentType = format == "xml" && !LOGIN_METHOD.Equals(method) ? "text/xml; charset=utf-8" : "application/json; charset=utf-8";
+            context.Response.ContentType = format == "xml" ? "text/xml; charset=utf-8" : "application/json; charset=utf-8";
             await context.Response.WriteAsync(reply, Encoding.UTF8);
         }
 
