@@ -2,10 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
+using com.prisavik.bop.client.impl;
 using com.prisavik.bop.request;
 using com.prisavik.bop.request.Impl.invoice.impl;
 using com.prisavik.bop.request.Impl.other;
 using com.prisavik.bop.request.Impl.tenant;
+using com.prisavik.bop.response.entity;
 using com.prisavik.bop.response.entity.other;
 
 using Xunit;
@@ -26,6 +28,23 @@ namespace BopSdk.Tests {
         private class BlackListReply : IBopRequest {
             public String apiName => new NationalBlackListRequest().apiName;
             public List<NationalBlackResponse> nationalBlackResponseList { get; set; }
+        }
+
+        /// <summary>
+        /// A tax-disk goods code query whose body holds the codes that the reply is to carry back.
+        /// </summary>
+        private class TaxDiskGoodsCodeReply : IBopRequest {
+            public String apiName => new InvoiceTaxDiskGoodsCodeRequest().apiName;
+            public List<TaxDiskGoodsCode> goodsNoList { get; set; }
+        }
+
+        /// <summary>
+        /// An OCR read whose body holds the invoice number and detail lines that the reply is to carry back.
+        /// </summary>
+        private class OcrReadAllReply : IBopRequest {
+            public String apiName => new InvoiceOcrReadAllRequest().apiName;
+            public String invoiceNo { get; set; }
+            public List<InvoiceDetails> invoiceDetailsList { get; set; }
         }
 
         private readonly StandIn standIn;
@@ -60,6 +79,25 @@ namespace BopSdk.Tests {
 
             Assert.Equal(new[] { ("甲公司", "A1", 2026), ("乙公司", "B2", 2025) },
                     parsed.nationalBlackResponseList.Select(e => (e.companyName, e.taxNo, e.year)));
+        }
+
+        [Fact]
+        public void xmlListsWithoutItemTagOrAsFieldsReachTheCaller() {
+            BopRestClient client = standIn.client(Constants.FORMAT_XML);
+            TaxDiskGoodsCodeReply codes = new TaxDiskGoodsCodeReply {
+                goodsNoList = new List<TaxDiskGoodsCode> { new TaxDiskGoodsCode { taxCode = "101" }, new TaxDiskGoodsCode { taxCode = "102" } }
+            };
+            OcrReadAllReply ocr = new OcrReadAllReply {
+                invoiceNo = "00001234",
+                invoiceDetailsList = new List<InvoiceDetails> { new InvoiceDetails { goodsName = "纸张" }, new InvoiceDetails { goodsName = "墨盒" } }
+            };
+
+            InvoiceTaxDiskGoodsCodeResponse parsedCodes = client.execute<InvoiceTaxDiskGoodsCodeResponse>(codes, token);
+            InvoiceOcrReadAllResponse parsedOcr = client.execute<InvoiceOcrReadAllResponse>(ocr, token);
+
+            Assert.Equal(new[] { "101", "102" }, parsedCodes.goodsNoList.Select(c => c.taxCode));
+            Assert.Equal("00001234", parsedOcr.invoiceNo);
+            Assert.Equal(new[] { "纸张", "墨盒" }, parsedOcr.invoiceDetailsList.Select(d => d.goodsName));
         }
 
         [Fact]

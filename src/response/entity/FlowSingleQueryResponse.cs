@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 namespace com.prisavik.bop.response.entity
 {
     /// <summary>
-    /// A plain public field, which both serializers still map.
+    /// The list is a public field; the XML parser gathers its items as it does a property's.
     /// </summary>
     public class FlowSingleQueryResponse : BopBaseResponse
     {

@@ -1,6 +1,7 @@
 using com.prisavik.bop.response.entity.other;
 using Newtonsoft.Json;
 using System.Collections.Generic;
+using System.Xml.Serialization;
 
 namespace com.prisavik.bop.response.entity
 {
@@ -74,8 +75,9 @@ namespace com.prisavik.bop.response.entity
         public string freeTaxType { get; set; } = string.Empty;
 
         /// <summary>
-        /// Has no XmlArrayItem, so XML items use the default element name for the item type.
+        /// The item tag repeats the list name to match the wrapper that the XML parser builds.
         /// </summary>
+        [XmlArrayItem("childrenNodeList")]
         public List<InvoiceGoodsCode> childrenNodeList { get; set; }
 
         public override string ToString()

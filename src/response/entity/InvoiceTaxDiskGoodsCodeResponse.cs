@@ -1,13 +1,12 @@
 using Newtonsoft.Json;
 using System.Collections.Generic;
+using System.Xml.Serialization;
 
 namespace com.prisavik.bop.response.entity
 {
-    /// <summary>
-    /// Has no XmlArrayItem; the JSON array path fills this list.
-    /// </summary>
     public class InvoiceTaxDiskGoodsCodeResponse : BopBaseResponse
     {
+        [XmlArrayItem("goodsNoList")]
         public List<TaxDiskGoodsCode> goodsNoList { get; set; }
 
         public override string ToString()

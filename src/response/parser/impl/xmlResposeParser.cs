@@ -169,17 +169,18 @@ namespace com.prisavik.bop.response.parser.impl
         }
 
         /// <summary>
-        /// Gathers all descendants named after each collection property into one wrapper element,
-        /// then recurses into the item type.
+        /// Gathers all descendants named after each collection property or public field into one
+        /// wrapper element, then recurses into the item type.
         /// </summary>
         private void addParentForListMember(XmlElement root, Type type)
         {
             //List 成员
             XmlDocument doc = root.OwnerDocument;
-            PropertyInfo[] infos = type.GetProperties();
+            MemberInfo[] infos = type.GetProperties().Concat<MemberInfo>(type.GetFields()).ToArray();
             for (int i = 0; i < infos.Length; i++)
             {
-                if (infos[i].PropertyType.Namespace.Equals("System.Collections.Generic"))
+                Type memberListType = infos[i] is PropertyInfo ? ((PropertyInfo)infos[i]).PropertyType : ((FieldInfo)infos[i]).FieldType;
+                if (memberListType.Namespace.Equals("System.Collections.Generic"))
                 {
                     XmlNodeList nodesToMove = root.GetElementsByTagName(infos[i].Name);
                     XmlNode newParent = doc.CreateElement(infos[i].Name);
@@ -191,7 +192,7 @@ namespace com.prisavik.bop.response.parser.impl
                     }
                     root.AppendChild(newParent);
 
-                    String fullTypeName = infos[i].PropertyType.FullName;
+                    String fullTypeName = memberListType.FullName;
                     // Takes the item type's name from the generic type's full name: for
                     // List`1[[A.B, Asm...]] this gives "A.B".
                     var fName = fullTypeName.Substring(fullTypeName.IndexOf("[[") + 2, fullTypeName.IndexOf(",") - fullTypeName.IndexOf("[[") - 2);
