@@ -4,10 +4,13 @@ using System.Linq;
 
 using com.prisavik.bop.client.impl;
 using com.prisavik.bop.request;
+using com.prisavik.bop.request.Impl.input;
 using com.prisavik.bop.request.Impl.invoice.impl;
 using com.prisavik.bop.request.Impl.other;
 using com.prisavik.bop.request.Impl.tenant;
 using com.prisavik.bop.response.entity;
+using com.prisavik.bop.response.entity.input;
+using com.prisavik.bop.response.entity.input.node;
 using com.prisavik.bop.response.entity.other;
 
 using Xunit;
@@ -47,6 +50,14 @@ namespace BopSdk.Tests {
             public List<InvoiceDetails> invoiceDetailsList { get; set; }
         }
 
+        /// <summary>
+        /// A checked-invoice download whose body holds the invoice that the reply is to carry back.
+        /// </summary>
+        private class CollectReply : IBopRequest {
+            public String apiName => new CollectRequest().apiName;
+            public ResponseDataNode data { get; set; }
+        }
+
         private readonly StandIn standIn;
         private readonly String token;
 
@@ -82,7 +93,7 @@ namespace BopSdk.Tests {
         }
 
         [Fact]
-        public void xmlListsWithoutItemTagOrAsFieldsReachTheCaller() {
+        public void xmlListsWithoutItemTagAsFieldsOrInsideAnObjectReachTheCaller() {
             BopRestClient client = standIn.client(Constants.FORMAT_XML);
             TaxDiskGoodsCodeReply codes = new TaxDiskGoodsCodeReply {
                 goodsNoList = new List<TaxDiskGoodsCode> { new TaxDiskGoodsCode { taxCode = "101" }, new TaxDiskGoodsCode { taxCode = "102" } }
@@ -91,13 +102,22 @@ namespace BopSdk.Tests {
                 invoiceNo = "00001234",
                 invoiceDetailsList = new List<InvoiceDetails> { new InvoiceDetails { goodsName = "纸张" }, new InvoiceDetails { goodsName = "墨盒" } }
             };
+            CollectReply collect = new CollectReply {
+                data = new ResponseDataNode {
+                    invoiceNumber = "00005678",
+                    invoiceList = new List<ResponseInvoiceInfoNode> { new ResponseInvoiceInfoNode { rowNo = "1" }, new ResponseInvoiceInfoNode { rowNo = "2" } }
+                }
+            };
 
             InvoiceTaxDiskGoodsCodeResponse parsedCodes = client.execute<InvoiceTaxDiskGoodsCodeResponse>(codes, token);
             InvoiceOcrReadAllResponse parsedOcr = client.execute<InvoiceOcrReadAllResponse>(ocr, token);
+            CollectResponse parsedCollect = client.execute<CollectResponse>(collect, token);
 
             Assert.Equal(new[] { "101", "102" }, parsedCodes.goodsNoList.Select(c => c.taxCode));
             Assert.Equal("00001234", parsedOcr.invoiceNo);
             Assert.Equal(new[] { "纸张", "墨盒" }, parsedOcr.invoiceDetailsList.Select(d => d.goodsName));
+            Assert.Equal("00005678", parsedCollect.data.invoiceNumber);
+            Assert.Equal(new[] { "1", "2" }, parsedCollect.data.invoiceList.Select(i => i.rowNo));
         }
 
         [Fact]

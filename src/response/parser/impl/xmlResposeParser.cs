@@ -170,7 +170,8 @@ namespace com.prisavik.bop.response.parser.impl
 
         /// <summary>
         /// Gathers all descendants named after each collection property or public field into one
-        /// wrapper element, then recurses into the item type.
+        /// wrapper element, then recurses into the item type; a member whose type is a class of
+        /// this assembly is gone into as well, on each element named after it.
         /// </summary>
         private void addParentForListMember(XmlElement root, Type type)
         {
@@ -202,6 +203,13 @@ namespace com.prisavik.bop.response.parser.impl
                     foreach (XmlElement superChl in newParent.ChildNodes)
                     {
                         addParentForListMember(superChl, memberType);
+                    }
+                }
+                else if (memberListType.IsClass && memberListType.Assembly == Assembly.GetExecutingAssembly())
+                {
+                    foreach (XmlElement objChl in root.GetElementsByTagName(infos[i].Name).Cast<XmlElement>().ToList())
+                    {
+                        addParentForListMember(objChl, memberListType);
                     }
                 }
             }
