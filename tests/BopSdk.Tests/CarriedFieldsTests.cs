@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Xml.Serialization;
 
 using com.prisavik.bop.client.impl;
 using com.prisavik.bop.request;
+using com.prisavik.bop.request.Impl.bizinfo;
 using com.prisavik.bop.request.Impl.input;
 using com.prisavik.bop.request.Impl.invoice.impl;
 using com.prisavik.bop.request.Impl.other;
@@ -58,6 +60,14 @@ namespace BopSdk.Tests {
             public ResponseDataNode data { get; set; }
         }
 
+        /// <summary>
+        /// A result type of the caller's own whose list holds strings.
+        /// </summary>
+        public class CommodityNames : BopBaseResponse {
+            [XmlArrayItem("commodityNames")]
+            public List<String> commodityNames { get; set; }
+        }
+
         private readonly StandIn standIn;
         private readonly String token;
 
@@ -93,7 +103,7 @@ namespace BopSdk.Tests {
         }
 
         [Fact]
-        public void xmlListsWithoutItemTagAsFieldsOrInsideAnObjectReachTheCaller() {
+        public void xmlListsWithoutItemTagAsFieldsInsideAnObjectOrOfStringsReachTheCaller() {
             BopRestClient client = standIn.client(Constants.FORMAT_XML);
             TaxDiskGoodsCodeReply codes = new TaxDiskGoodsCodeReply {
                 goodsNoList = new List<TaxDiskGoodsCode> { new TaxDiskGoodsCode { taxCode = "101" }, new TaxDiskGoodsCode { taxCode = "102" } }
@@ -112,12 +122,14 @@ namespace BopSdk.Tests {
             InvoiceTaxDiskGoodsCodeResponse parsedCodes = client.execute<InvoiceTaxDiskGoodsCodeResponse>(codes, token);
             InvoiceOcrReadAllResponse parsedOcr = client.execute<InvoiceOcrReadAllResponse>(ocr, token);
             CollectResponse parsedCollect = client.execute<CollectResponse>(collect, token);
+            CommodityNames parsedNames = client.execute<CommodityNames>(new SearchListRequest { commodityNames = new List<String> { "纸张", "墨盒" } }, token);
 
             Assert.Equal(new[] { "101", "102" }, parsedCodes.goodsNoList.Select(c => c.taxCode));
             Assert.Equal("00001234", parsedOcr.invoiceNo);
             Assert.Equal(new[] { "纸张", "墨盒" }, parsedOcr.invoiceDetailsList.Select(d => d.goodsName));
             Assert.Equal("00005678", parsedCollect.data.invoiceNumber);
             Assert.Equal(new[] { "1", "2" }, parsedCollect.data.invoiceList.Select(i => i.rowNo));
+            Assert.Equal(new[] { "纸张", "墨盒" }, parsedNames.commodityNames);
         }
 
         [Fact]

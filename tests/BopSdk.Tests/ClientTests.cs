@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 
 using com.prisavik.bop.client;
 using com.prisavik.bop.client.impl;
@@ -73,6 +74,17 @@ namespace BopSdk.Tests {
             InvoiceMainInfo info = standIn.client(format).execute<InvoiceMainInfo>(invoiceOpen(), token);
 
             assertEcho(info);
+        }
+
+        [Fact]
+        public void xmlCallsParsedAtOnceEachGetTheirOwnResult() {
+            BopRestClient client = standIn.client(Constants.FORMAT_XML);
+
+            Parallel.For(0, 200, new ParallelOptions { MaxDegreeOfParallelism = 8 }, i => {
+                InvoiceOpenRequest request = invoiceOpen();
+                request.buyerName = "购方" + i;
+                Assert.Equal("购方" + i, client.execute<InvoiceMainInfo>(request, token).buyerName);
+            });
         }
 
         [Theory]

@@ -50,7 +50,7 @@ namespace com.prisavik.bop.request.Impl.other
         /// 字符串的形式
         /// </summary>
         /// <returns></returns>
-        public String ToString()
+        public override String ToString()
         {
             // Includes the full image payload, which can be large.
             return "InvoiceOcrReadAllRequest{" +

@@ -16,10 +16,10 @@ namespace com.prisavik.bop.response.parser.impl
 
         private static readonly string METHOD = "method";
         private static readonly string RESPONSE = "response";
-        private static string methodName;
-        private static String requestIdNum;
-        private static XmlNode methodElement;
-        private static XmlNode requestIdElement;
+        private string methodName;
+        private String requestIdNum;
+        private XmlNode methodElement;
+        private XmlNode requestIdElement;
 
         public XmlResposeParser()
         {
@@ -52,10 +52,11 @@ namespace com.prisavik.bop.response.parser.impl
                     {
                         return default(T);
                     }
-                    // No response element, or one with empty text, yields an empty instance of T.
+                    // No response element, or one with empty text or the text null, yields an empty
+                    // instance of T.
                     if (root.GetElementsByTagName(RESPONSE).Count == 0
                         || "".Equals(root.GetElementsByTagName(RESPONSE)[0].InnerText)
-                        || "null".Equals(root.GetElementsByTagName(RESPONSE)))
+                        || "null".Equals(root.GetElementsByTagName(RESPONSE)[0].InnerText))
                     {
                         //根据反射创建并返回返回值对象
                         return (T)Assembly.GetExecutingAssembly().CreateInstance(typeof(T).FullName);
@@ -197,9 +198,9 @@ namespace com.prisavik.bop.response.parser.impl
                     // Takes the item type's name from the generic type's full name: for
                     // List`1[[A.B, Asm...]] this gives "A.B".
                     var fName = fullTypeName.Substring(fullTypeName.IndexOf("[[") + 2, fullTypeName.IndexOf(",") - fullTypeName.IndexOf("[[") - 2);
-                    // The item type is looked up only in the executing assembly. A null result
-                    // there makes the recursion throw on the item's properties.
-                    Type memberType = Assembly.GetExecutingAssembly().GetType(fName);
+                    // The item type is looked up in the executing assembly, else taken from the
+                    // list's type argument (strings, or types of another assembly).
+                    Type memberType = Assembly.GetExecutingAssembly().GetType(fName) ?? memberListType.GetGenericArguments()[0];
                     foreach (XmlElement superChl in newParent.ChildNodes)
                     {
                         addParentForListMember(superChl, memberType);
