@@ -154,9 +154,8 @@ namespace com.prisavik.bop.client.impl {
                         // a BopException whose InnerException carries "system.error:time out!".
                         throw new BopException(BopException.ERROR_CODE_SYSTEM, "time out!");
                     }
-                    // The fixed wait equals splitTime. Total time is about outTime plus the time
-                    // the requests themselves take.
-                    Thread.Sleep(100);
+                    // Total time is about outTime plus the time the requests themselves take.
+                    Thread.Sleep(splitTime);
 
                 } catch (Exception ex) {
                     // Any exception in a poll ends polling at once, with no retry. The original is
